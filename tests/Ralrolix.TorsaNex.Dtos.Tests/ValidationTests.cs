@@ -100,6 +100,14 @@ namespace Ralrolix.TorsaNex.Dtos.Tests
         }
 
         [Fact]
+        public void CustomerListRow_KeepsCustomerTypeId()
+        {
+            var row = Bind<CustomerDto.GetCustomerListDataModel>("{\"id\":1,\"customerType\":\"经销商\",\"customerTypeId\":\"3\"}");
+
+            Assert.Equal("3", row.customerTypeId);
+        }
+
+        [Fact]
         public void AddProject_BindsNestedLists()
         {
             var body = "{\"buId\":2,\"projectName\":\"新车队\",\"idProjectPersonStr\":[5,6],"

@@ -1003,7 +1003,7 @@ namespace Ralrolix.TorsaNex.Dtos
             /// <summary>
             /// 市场客户类型ID
             /// </summary>
-            public bool customerTypeId { get; set; }
+            public String customerTypeId { get; set; }
             /// <summary>
             /// 漏斗状态ID
             /// </summary>
