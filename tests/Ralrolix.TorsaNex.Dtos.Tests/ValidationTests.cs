@@ -108,6 +108,14 @@ namespace Ralrolix.TorsaNex.Dtos.Tests
         }
 
         [Fact]
+        public void CustomerListQuery_TellsSharedListsApart()
+        {
+            var req = Bind<CustomerDto.GetCustomerListParamModel>("{\"pageIndex\":1,\"pageSize\":20,\"issharecustomer\":2}");
+
+            Assert.Equal(2, req.issharecustomer);
+        }
+
+        [Fact]
         public void AddProject_BindsNestedLists()
         {
             var body = "{\"buId\":2,\"projectName\":\"新车队\",\"idProjectPersonStr\":[5,6],"

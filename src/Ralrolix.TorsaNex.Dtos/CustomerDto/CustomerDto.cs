@@ -917,7 +917,7 @@ namespace Ralrolix.TorsaNex.Dtos
             /// <summary>
             /// 共享客户---1-我的共享客户列表,2-共享给我列表,null-我的所有列表
             /// </summary>
-            public bool? issharecustomer { get; set; }
+            public Int32? issharecustomer { get; set; }
         }
         /// <summary>
         /// 客户列表-返回Dto
